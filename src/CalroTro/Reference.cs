@@ -2072,4 +2072,231 @@ namespace CalroTro {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Activity))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Membership))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MembershipRE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdatedRegistrationKeys))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProgramGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdatedGroupProgram))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Calendar))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CheckInResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExternalOrderCDT))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExternalOrderItemCDT))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventDataExport))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Constituent))]
+    public partial class obtazo {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class dknot {
+        
+        private int resultCodeField;
+        
+        private string resultTextField;
+        
+        private obtazo[] dataField;
+        
+        /// <remarks/>
+        public int ResultCode {
+            get {
+                return this.resultCodeField;
+            }
+            set {
+                this.resultCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResultText {
+            get {
+                return this.resultTextField;
+            }
+            set {
+                this.resultTextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public obtazo[] Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Constituent : obtazo {
+        
+        private int dKConstituentIdField;
+        
+        private string externalConstituentIdField;
+        
+        private string firstNameField;
+        
+        private string lastNameField;
+        
+        /// <remarks/>
+        public int DKConstituentId {
+            get {
+                return this.dKConstituentIdField;
+            }
+            set {
+                this.dKConstituentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ExternalConstituentId {
+            get {
+                return this.externalConstituentIdField;
+            }
+            set {
+                this.externalConstituentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class UpdatedRegistrations {
+        
+        private int[] registrationIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RegistrationId")]
+        public int[] RegistrationId {
+            get {
+                return this.registrationIdField;
+            }
+            set {
+                this.registrationIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ClearWaitList {
+        
+        private int eventIDField;
+        
+        /// <remarks/>
+        public int EventID {
+            get {
+                return this.eventIDField;
+            }
+            set {
+                this.eventIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Attendee {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Registrant {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Discount {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class AtendeeTypeCDT {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CalendarEvent {
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Row {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TicketTypeDetail {
+    }
 }
