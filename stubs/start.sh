@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Starts the stand-ins in the background, from the built solution (dotnet build Enterprise.slnx):
+# - SQL Server: stubs/SqlServer on 127.0.0.1:1433, a fresh database from src/Database/schema.sql
+#   and the data files named as arguments.
+# Their process ids go into stubs/run; stubs/stop.sh stops them.
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+run="$root/stubs/run"
+mkdir -p "$run"
+
+wait_port() {
+  for _ in $(seq 1 100); do
+    (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0
+    sleep 0.2
+  done
+  echo "nothing answers on port $1" >&2
+  return 1
+}
+
+data=()
+for f in "$@"; do data+=("$(cd "$(dirname "$f")" && pwd)/$(basename "$f")"); done
+dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" 1433 "$root/src/Database/schema.sql" "${data[@]}" > "$run/sqlserver.log" 2>&1 &
+echo $! > "$run/sqlserver.pid"
+wait_port 1433
