@@ -2,6 +2,8 @@
 # Starts the stand-ins in the background, from the built solution (dotnet build Enterprise.slnx):
 # - SQL Server: stubs/SqlServer on 127.0.0.1:1433, a fresh database from src/Database/schema.sql
 #   and the data files named as arguments.
+# - the mail server: Debian's python3-aiosmtpd on 127.0.0.1:2525, keeping each message as a file in
+#   the Maildir stubs/run/maildir.
 # Their process ids go into stubs/run; stubs/stop.sh stops them.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -22,3 +24,9 @@ for f in "$@"; do data+=("$(cd "$(dirname "$f")" && pwd)/$(basename "$f")"); don
 dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" 1433 "$root/src/Database/schema.sql" "${data[@]}" > "$run/sqlserver.log" 2>&1 &
 echo $! > "$run/sqlserver.pid"
 wait_port 1433
+
+rm -rf "$run/maildir"
+mkdir -p "$run/maildir/tmp" "$run/maildir/new" "$run/maildir/cur"
+/usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/maildir" > "$run/smtp.log" 2>&1 &
+echo $! > "$run/smtp.pid"
+wait_port 2525
