@@ -149,7 +149,7 @@ namespace PaymentUpdates
 			}
 			if (NVP.Substring(0, 1) != "&")
 			{
-				NVP = NVP + "&";
+				NVP = "&" + NVP;
 			}
 
 			// GetResponseValue returns an empty string for a missing key. In that case the pair is
