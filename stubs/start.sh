@@ -4,6 +4,7 @@
 #   and the data files named as arguments.
 # - the mail server: Debian's python3-aiosmtpd on 127.0.0.1:2525, keeping each message as a file in
 #   the Maildir stubs/run/maildir.
+# - the web service externalinterface.asmx: stubs/ExternalInterface under Mono, on localhost:22615.
 # Their process ids go into stubs/run; stubs/stop.sh stops them.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -30,3 +31,7 @@ mkdir -p "$run/maildir/tmp" "$run/maildir/new" "$run/maildir/cur"
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/maildir" > "$run/smtp.log" 2>&1 &
 echo $! > "$run/smtp.pid"
 wait_port 2525
+
+mono "$root/stubs/ExternalInterface/bin/Debug/net48/ExternalInterface.exe" > "$run/externalinterface.log" 2>&1 &
+echo $! > "$run/externalinterface.pid"
+wait_port 22615

@@ -2298,5 +2298,8 @@ namespace CalroTro {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum TicketTypeDetail {
+        
+        /// <remarks/>
+        None,
     }
 }
