@@ -183,9 +183,12 @@ CREATE PROCEDURE ReverseSettlementRecords
 AS
 BEGIN
     INSERT INTO SettlementRecords (PaymentKey, AccountKey, Amount, ReversalOf, ChargebackReversal, CreatedDate)
-    SELECT PaymentKey, AccountKey, -Amount, SettlementKey, @ChargebackReversal, GETDATE()
-    FROM SettlementRecords
-    WHERE PaymentKey = @PaymentKey AND AccountKey = @AccountKey AND ReversalOf IS NULL;
+    SELECT s.PaymentKey, s.AccountKey, -s.Amount, s.SettlementKey, @ChargebackReversal, GETDATE()
+    FROM SettlementRecords s
+    WHERE s.PaymentKey = @PaymentKey AND s.AccountKey = @AccountKey
+      AND ((@ChargebackReversal = 0 AND s.ReversalOf IS NULL)
+        OR (@ChargebackReversal = 1 AND s.ReversalOf IS NOT NULL AND s.ChargebackReversal = 0
+            AND NOT EXISTS (SELECT 1 FROM SettlementRecords r WHERE r.ReversalOf = s.SettlementKey)));
 END
 GO
 

@@ -105,16 +105,21 @@ namespace Enterprise.Tests
         public void AChargebackReversalIsPostedOnce()
         {
             Payment p = new Payment();
+            string settled = "SELECT SUM(Amount) AS total FROM SettlementRecords WHERE PaymentKey = " + p.Key;
             int fees = 9;
-            Assert.Equal(0, pu.AdjustReturnedPaymentReversalTransaction(p.Key, p.Account, 25.00, 0, "Chargeback won", false, 18, ref fees));
+            Assert.Equal(0, pu.AdjustReturnedPaymentTransaction(p.Key, p.Account, 100.00, 0, "Disputed", false, 18, ref fees));
+            Assert.Equal("0", Read(settled, "total"));
+
+            Assert.Equal(0, pu.AdjustReturnedPaymentReversalTransaction(p.Key, p.Account, 100.00, 0, "Chargeback won", false, 18, ref fees));
             Assert.Equal(0, fees);
-            Assert.Equal("16 25 ", p.Transactions("Type, Amount, BatchID"));
-            Assert.Equal("125", p.Amount());
-            Assert.Equal("1", Read("SELECT ChargebackReversal FROM SettlementRecords WHERE ReversalOf IS NOT NULL AND PaymentKey = " + p.Key, "ChargebackReversal"));
+            Assert.Equal("16 100 ", p.Transactions("Type, Amount, BatchID", " AND Type = 16"));
+            Assert.Equal("85", p.Amount());
+            Assert.Equal("100", Read(settled, "total"));
             Assert.Contains("Total added to Lakeside Club account balance", p.MailTo(p.Payer, "Adjustment Notice").Text);
 
-            Assert.Equal(-1, pu.AdjustReturnedPaymentReversalTransaction(p.Key, p.Account, 25.00, 0, "Chargeback won", false, 18, ref fees));
-            Assert.Equal("16 25 ", p.Transactions("Type, Amount, BatchID"));
+            Assert.Equal(-1, pu.AdjustReturnedPaymentReversalTransaction(p.Key, p.Account, 100.00, 0, "Chargeback won", false, 18, ref fees));
+            Assert.Equal("16 100 ", p.Transactions("Type, Amount, BatchID", " AND Type = 16"));
+            Assert.Equal("100", Read(settled, "total"));
         }
 
         [Fact]
