@@ -73,10 +73,11 @@ namespace Enterprise.Tests
         public void Registrations()
         {
             int id = NextKey();
-            Said("UpdateRegistrationRecord Registration=Activity " + id, ws.UpdateRegistrationRecord(new Activity { RegistrationId = id, Description = "Swim class", TotalCost = 40m }));
+            Said("UpdateRegistrationRecord Registration=Activity " + id, ws.UpdateRegistrationRecord(new Activity { RegistrationId = id, Description = "Swim class", TotalCost = 40m, Attributes = new[] { new CalroTro.Attribute(), new CalroTro.Attribute() } }));
             Activity kept = (Activity)ws.GetActivityRecord(id.ToString()).Data[0];
             Assert.Equal("Swim class", kept.Description);
             Assert.Equal(40m, kept.TotalCost);
+            Assert.Equal(2, kept.Attributes.Length);
             Assert.Contains(id, ((UpdatedRegistrationKeys)ws.GetUpdatedRegistrationKeys(Day, Day).Data[0]).RegistrationIDs.RegistrationId);
             Said("GetUpdatedFacilityBookingKeys StartDate=2026-05-01T00:00:00, EndDate=2026-05-01T00:00:00", ws.GetUpdatedFacilityBookingKeys(Day, Day));
             Said("UpdateActivitySuspension RegistrationId=" + id + ", Suspend=False, ReasonCode=0", ws.UpdateActivitySuspension(id, false, 0));
