@@ -56,7 +56,7 @@ namespace ExternalInterfaceStandIn
                 return;
             }
 
-            XmlDocument request = new XmlDocument();
+            XmlDocument request = new XmlDocument { PreserveWhitespace = true };
             request.Load(context.Request.InputStream);
             XmlElement call = (XmlElement)request.GetElementsByTagName(op, Ns)[0];
             ParameterInfo[] parameters = method.GetParameters();

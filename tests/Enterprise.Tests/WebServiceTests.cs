@@ -132,9 +132,9 @@ namespace Enterprise.Tests
         [Fact]
         public void EventDataExport()
         {
-            EventDataExport export = ws.ExportEventDataDelimited(new[] { 3, 4 }, "|");
+            EventDataExport export = ws.ExportEventDataDelimited(new[] { 3, 4 }, "\t");
             Assert.Equal(new[] { 3, 4 }, export.EventIDs);
-            Assert.Equal("3|4", export.StrResults);
+            Assert.Equal("3\t4", export.StrResults);
             Assert.Equal("5;6", ws.ExportEventDataDelimitedDates(new[] { 5, 6 }, ";", Day, null).StrResults);
         }
 
