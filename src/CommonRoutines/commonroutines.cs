@@ -431,7 +431,7 @@ namespace CommonRoutines
 
         public string BuildResponseMessage(string pnref, string newStatus)
         {
-            string[] splitarry = new string[6];
+            string[] splitarry = new string[0];
             ArrayList alspitList = new ArrayList();
             string pnrefVal = "";
             string responseMessage = "";
@@ -441,6 +441,8 @@ namespace CommonRoutines
 
             if (pnref.StartsWith("&"))
                 pnrefVal = pnref.TrimStart('&');
+            else
+                pnrefVal = pnref;
 
             if (pnrefVal != "")
                 splitarry = pnrefVal.Split(partialSplit);

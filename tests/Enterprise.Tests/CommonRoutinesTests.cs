@@ -83,6 +83,8 @@ namespace Enterprise.Tests
         {
             string response = "&RESULT=0&RESPMSG=Approved&PNREF=WFACH12";
             Assert.Equal("&RESULT=0&RESPMSG=Returned&PNREF=WFACH12", cr.BuildResponseMessage(response, "Returned"));
+            Assert.Equal("&RESULT=0&RESPMSG=Returned", cr.BuildResponseMessage("RESULT=0&RESPMSG=Approved", "Returned"));
+            Assert.Equal("", cr.BuildResponseMessage("", "Returned"));
             Assert.Equal("Approved", cr.GetResponseValue(response, "RESPMSG="));
             Assert.Equal("WFACH12", cr.GetResponseValue(response, "PNREF="));
             Assert.Equal("", cr.GetResponseValue(response, "AUTHCODE="));
