@@ -170,10 +170,9 @@ namespace DBCalls
         // convert DBRead1 to int
         public int DBReadInt(string callerPage, string sqlstr, string resultfieldname)
         {
-            // An empty result from DBRead1 (no row, a DB NULL, or a logged error) makes
-            // Convert.ToInt32("") throw FormatException. This call has no try, so that exception
-            // reaches the caller.
-            return Convert.ToInt32(DBRead1(callerPage, sqlstr, resultfieldname));
+            // An empty result from DBRead1 (no row, a DB NULL, or a logged error) gives 0.
+            string result = DBRead1(callerPage, sqlstr, resultfieldname);
+            return result == "" ? 0 : Convert.ToInt32(result);
         }
 
         /// <summary>

@@ -21,6 +21,7 @@ namespace Enterprise.Tests
             string where = " FROM OrgName WHERE OrgKey = " + org;
             Assert.Equal("Riverside Club", db.DBRead1("tests", "SELECT Name" + where, "Name"));
             Assert.Equal(18, db.DBReadInt("tests", "SELECT Type FROM Transactions WHERE TransactionKey = " + key, "Type"));
+            Assert.Equal(0, db.DBReadInt("tests", "SELECT Type FROM Transactions WHERE TransactionKey = -99", "Type"));
             Assert.True(db.DBRead2("tests", "SELECT Name" + where));
             Assert.False(db.DBRead2("tests", "SELECT Name FROM OrgName WHERE OrgKey = -99"));
             Assert.Equal("Springfield", db.DBRead3("Caller", "SELECT City" + where).Rows[0]["City"]);
