@@ -197,15 +197,17 @@ namespace DBCalls
                         {
                             if (rdr.Read())
                             {
-                                // At least one row means true. A failed query also gives false, so
-                                // "no record" and "error" look the same.
+                                // At least one row means true.
                                 result = true;
                             }
                         }
                     }
                     catch (Exception e)
                     {
+                        // A failed query is logged and thrown again, so that it is not taken for
+                        // "no record".
                         LogError(e, mySentFrom, sqlstr);
+                        throw;
                     }
                 }
             }

@@ -37,6 +37,7 @@ namespace Enterprise.Tests
             Assert.Equal(0, db.DBExecuteReturnID("tests", sql));
             Assert.Equal("", db.DBRead1("tests", sql, "NoSuchColumn"));
             Assert.Equal(0, db.DBRead3("tests", sql).Rows.Count);
+            Assert.Throws<SqlException>(() => db.DBRead2("tests", sql));
             Assert.Contains("tests:DBExecuteReturnID: " + sql + "::System.Data.SqlClient.SqlException", Log());
         }
 
