@@ -1180,9 +1180,9 @@ namespace PaymentUpdates
 
 			if(transtype == kTransIssueCheck)
 			{
-				// The pattern matches the key as a substring, so a key like 12 also matches
-				// messages that contain 123.
-				sql = sql + "Type = " + kTransIssueCheck.ToString() + " AND ResponseMsg like '%PNREF=WFACH" + TransactionKey.ToString() + "%'";
+				// The key must end the PNREF value, at an ampersand or at the end of the message, so
+				// that a key like 12 does not match messages that contain 123.
+				sql = sql + "Type = " + kTransIssueCheck.ToString() + " AND (ResponseMsg like '%PNREF=WFACH" + TransactionKey.ToString() + "&%' OR ResponseMsg like '%PNREF=WFACH" + TransactionKey.ToString() + "')";
 				return idbo.DBRead3("GetAllTransactions2", sql);
 			}
 			else if(transtype == kTransCheck || transtype == kTransCreditCheck || transtype == kTransCredit)

@@ -179,6 +179,7 @@ namespace Enterprise.Tests
         {
             int request = Insert("INSERT INTO Transactions (Type, Status, Amount, ResponseMsg) VALUES (12, 5, -40, '')");
             Sql("UPDATE Transactions SET ResponseMsg = '&RESULT=0&PNREF=WFACH" + request + "' WHERE TransactionKey = " + request);
+            int other = Insert("INSERT INTO Transactions (Type, Status, Amount, ResponseMsg) VALUES (12, 5, -40, '&RESULT=0&PNREF=WFACH" + request + "7')");
             double debits = 0, credits = 0;
 
             pu.ErrorTransaction(request, "R03", "No account", 4000, ref debits, ref credits);
@@ -188,6 +189,7 @@ namespace Enterprise.Tests
             Assert.Contains("An electronic check payment for a check request was returned.", note.Text);
             Assert.Contains("Return status :R03", note.Text);
             Assert.Equal(0.0, debits + credits);
+            Assert.Equal("5 &RESULT=0&PNREF=WFACH" + request + "7", Read("SELECT Status || ' ' || ResponseMsg AS r FROM Transactions WHERE TransactionKey = " + other, "r"));
             Assert.Equal("", Read("SELECT TransactionKey FROM Transactions WHERE Type IN (16, 17) AND ResponseMsg = 'No account'", "TransactionKey"));
 
             int unknown = NextKey();
