@@ -241,7 +241,8 @@ namespace PaymentUpdates
 
 		/// <summary>
 		/// Calls the AddTransaction stored procedure. Outside production mode nothing is written,
-		/// tkey stays 0, and no batch link is made. Any error is logged, not thrown.
+		/// tkey stays 0, and no batch link is made. Any error is logged and thrown again, so that
+		/// the caller does not move the payment amount without the transaction.
 		/// </summary>
 		public void AddTransaction(double amount, int transtype, int status, string UpdateReason, int paymentkey, int AccountKey, int? DKBatchRefID)
 		{
@@ -287,6 +288,8 @@ namespace PaymentUpdates
 			catch (Exception e) 
 			{
 				cr.AddToAppLog("Error calling stored procedure " + e.ToString());
+				sqlConn.Close();
+				throw;
 			}
 
 			sqlConn.Close();
