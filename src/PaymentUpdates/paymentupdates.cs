@@ -811,6 +811,7 @@ namespace PaymentUpdates
 				{
 					cr.AddToAppLog("Error calling stored procedure Broadcast_Admin_Email_Messages " + e.ToString());
 				}
+				bConn.Close();
 
 				for (int i = 0; i < BoardList.Rows.Count; i++)
 				{
