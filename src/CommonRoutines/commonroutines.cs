@@ -261,6 +261,7 @@ namespace CommonRoutines
         public void DKSendMailMessage(string Receipent, string FromName, string DisplayName, string Subject, string Message, string FileName, bool ishtml)
         {
 
+            MailMessage objMessage = null;
             try
             {
                 if (!string.IsNullOrEmpty(getConfigAttribute("TestEmailRedirect")))
@@ -268,7 +269,7 @@ namespace CommonRoutines
                     Receipent = getConfigAttribute("TestEmailRedirect");
                 }
 
-                MailMessage objMessage = new MailMessage();
+                objMessage = new MailMessage();
                 objMessage.To.Add(Receipent);
                 objMessage.Subject = Subject;
                 objMessage.From = new MailAddress(FromName, DisplayName);
@@ -295,6 +296,12 @@ namespace CommonRoutines
             catch (SmtpException ex)
             {
                 AddToAppLog("Message to " + Receipent + " failed " + ex.Message);           
+            }
+            finally
+            {
+                // Disposing the message closes the attachment's file.
+                if (objMessage != null)
+                    objMessage.Dispose();
             }
         }
         
@@ -413,9 +420,9 @@ namespace CommonRoutines
                         if (p2.Name.ToLower() == "property")
                         {
                             if (p2.Attributes.Count > 0 &&
-                                p2.Attributes.GetNamedItem("name").Value.ToLower() == key.ToLower())
+                                p2.Attributes.GetNamedItem("name")?.Value.ToLower() == key.ToLower())
                             {
-                                return p2.Attributes.GetNamedItem("value").Value.ToString();
+                                return p2.Attributes.GetNamedItem("value")?.Value ?? string.Empty;
                             }
                         }
                     }
