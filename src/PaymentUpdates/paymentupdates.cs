@@ -288,11 +288,12 @@ namespace PaymentUpdates
 			catch (Exception e) 
 			{
 				cr.AddToAppLog("Error calling stored procedure " + e.ToString());
-				sqlConn.Close();
 				throw;
 			}
-
-			sqlConn.Close();
+			finally
+			{
+				sqlConn.Close();
+			}
 
 		}
 
