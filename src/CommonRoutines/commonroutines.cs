@@ -166,15 +166,15 @@ namespace CommonRoutines
         {
             try
             {
-                string Hex = "";
+                string str = "";
                 string jhexText = Easy_Hex_FakeOut(hexText, "undo");
 		
                 for (int i = 0; i < jhexText.Length; i = i + 2)
                 {
                     int ascii = Convert.ToInt32(jhexText.Substring(i, 2), 16);
-                    Hex += Convert.ToString((char) ascii);
+                    str += Convert.ToString((char) ascii);
                 }
-                return Hex;
+                return str;
             }
             catch (Exception ex)
             {
@@ -192,7 +192,7 @@ namespace CommonRoutines
                 string strHex = c.ToString("X2");
                 val += strHex;
 	        }
-            return Easy_Hex_FakeOut(val, "do");;
+            return Easy_Hex_FakeOut(val, "do");
         }
         
         public string Easy_Crypto(string myStr)
@@ -460,10 +460,10 @@ namespace CommonRoutines
 
             for (int i = 0; i < splitarry.Length; i++)
             {
-                string[] tempStr = splitarry[i].ToString().Split('=');
+                string[] tempStr = splitarry[i].Split('=');
                 if (tempStr[0] == "RESPMSG")
                 {
-                    spltVal = "RESPMSG=" + tempStr[1].ToString();
+                    spltVal = "RESPMSG=" + tempStr[1];
                     break;
                 }
             }
@@ -492,8 +492,7 @@ namespace CommonRoutines
             if (pos1 != -1)
             {
                 pos1 += Value.Length;
-                int
-                    pos2 = SearchString.IndexOf("&", pos1);
+                int pos2 = SearchString.IndexOf("&", pos1);
                 if (pos2 == -1)
                 {
                     pos2 = SearchString.Length - pos1;
@@ -604,11 +603,6 @@ namespace CommonRoutines
              {
                  hasSettings = false;
              }
-             else
-                 if (pSettingKey == "pIdProductVip")
-                 {
-                     hasSettings = false;
-                 }
                  else
                      if (pSettingKey == "pCalendarURL")
                      {
