@@ -354,9 +354,8 @@ namespace DBCalls
         public DataTable DBRunProc5(string callerPage, string spName, IDataParameter[] prmts)
         {
             bool sucessful = true;
-            // The literal 200 matches dbTimeout but is separate from it, and the success flag is
-            // dropped, so a failure here shows only as an empty table.
-            return DBRunProc5(callerPage, spName, prmts, 200, ref sucessful);
+            // The success flag is dropped, so a failure here shows only as an empty table.
+            return DBRunProc5(callerPage, spName, prmts, dbTimeout, ref sucessful);
         }
         /// <summary>
         /// good is only ever set to false, never to true, so the caller must set it to true before
