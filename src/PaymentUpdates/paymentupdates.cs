@@ -874,20 +874,20 @@ namespace PaymentUpdates
 
 		private double GetFeeCharged(int PaymentKey, int transtype, double Amount)
 		{
-			// Types 16 and 17 are the misc debit and misc credit codes. The sum is null when there
-			// are no rows, and that shows up here as an empty string.
-			string sql = "SELECT SUM(Amount) as Amount FROM Transactions WHERE Type IN (16,17) AND PaymentKey = " + PaymentKey.ToString();
-            string XX = idbo.DBRead1("GetFeeCharged", sql, "Amount");
+			// The sum of the misc debits and credits is null when there are no rows, and that shows
+			// up here as an empty string.
+			string sql = "SELECT SUM(Amount) as Amount FROM Transactions WHERE Type IN (" + kTransMiscDebit.ToString() + "," + kTransMiscCredit.ToString() + ") AND PaymentKey = " + PaymentKey.ToString();
+            string feesCharged = idbo.DBRead1("GetFeeCharged", sql, "Amount");
 
             
 
-			if (XX == "")
+			if (feesCharged == "")
 			{
 				cr.AddToAppLog("GetFeeCharged:Could not get misc fee from PaymentKey " + PaymentKey.ToString());
 				return 0.00;
 			}
 
-            return Amount + Convert.ToDouble(XX);
+            return Amount + Convert.ToDouble(feesCharged);
 		}
 
 
@@ -955,7 +955,7 @@ namespace PaymentUpdates
 		{
 			// The returned amount is posted as a negative adjustment. For example, Amount 25.00
 			// becomes UpdateAmount -25.00.
-			double UpdateAmount = (double)-1 * Amount;
+			double UpdateAmount = -1 * Amount;
 			double percentageFee;
 			
 			
@@ -980,7 +980,7 @@ namespace PaymentUpdates
 					}
 				}
 				else
-					UpdateFee = (double)-1 * GetChargeBackFee(PaymentKey);
+					UpdateFee = -1 * GetChargeBackFee(PaymentKey);
 			
 				AdjustPaymentRecord(AccountKey, PaymentKey, UpdateFee, UpdateAmount, percentageFee, UpdateReason, DKBatchRefID, false);
 				sendNotice(PaymentKey, AccountKey, UpdateFee, UpdateAmount, percentageFee, UpdateReason, isChargeBack);
@@ -1310,8 +1310,8 @@ namespace PaymentUpdates
 
                     // ReturnFee and CommerceFee are whole cents, so they are divided by 100 to get
                     // back to currency. For example, 150 cents adds 1.50.
-                    grossDKTransFeeDebits += ((double)ReturnFee / (double)100);
-                    grossDKTransFeeCredits += ((double)CommerceFee / (double)100);
+                    grossDKTransFeeDebits += ((double)ReturnFee / 100);
+                    grossDKTransFeeCredits += ((double)CommerceFee / 100);
                 }
 			}
             // Runs once after the loop against the summed cents. If the lookup returned no rows,
